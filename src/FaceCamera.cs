@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class FaceCamera : MonoBehaviour
 {
+    public Camera lookAtCamera;
+    public bool lookOnlyOnAwake;
+
     public FaceCamera()
     {
     }
